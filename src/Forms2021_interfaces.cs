@@ -1,6 +1,5 @@
 using DorbeVo;
 using System;
-using FireFormCode;
 using System.Collections.Generic;
 
 namespace DorbeVo.Forms2021

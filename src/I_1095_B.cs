@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FireFormCode;
 
 namespace DorbeVo.Forms2021
 {
@@ -15,7 +14,7 @@ namespace DorbeVo.Forms2021
     [FormType("1095-B")]
     [ImportExportTitle("1095-B")]
     [DisplayOrder(31)]
-    public interface I_1095_B : Interfaces.IId
+    public interface I_1095_B : IId
     {
         /// <summary>
         /// IPayer ties this column to the payer record's "TinNumber" field. The issuer on this form

@@ -2,7 +2,6 @@ namespace DorbeVo.Forms2021 {
     using System;
     using System.Collections.Generic;
     using DorbeVo;
-    using FieldViews;
 
     /// <summary>
     /// Represents Form 1098-E for the year 2021, containing data fields for the form.

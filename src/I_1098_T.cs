@@ -4,7 +4,6 @@ namespace DorbeVo.Forms2021 {
     using System.Linq;
 
     using DorbeVo;
-    using FieldViews;
 
     /// <summary>
     /// The interface represent 1098-T Tax form for the year 2021, and contains property for each tax field in the form.

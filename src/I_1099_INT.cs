@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GenHelper;
 
 #pragma warning disable CS1591
 
