@@ -118,12 +118,10 @@ namespace DorbeVo.Forms2021 {
         }
 
         /// <summary>
-        /// The payer key here is the literal "Country " with a trailing space, not a nameof()
-        /// reference like the other payer keys. Any lookup that matches keys exactly must include
-        /// the space. This field also has no print column name, so it is imported and exported but
+        /// This field has no print column name, so it is imported and exported but
         /// not mapped to a print position.
         /// </summary>
-        [IPayer("Country ")]
+        [IPayer("Country")]
         [ImportExportColumnName("Country ")]
         [DisplayOrder(7)]
         [ImportExportExampleData("Employer's Country code must be US. Please enter US in the field below.")]
@@ -240,11 +238,7 @@ namespace DorbeVo.Forms2021 {
 			set;
         }
 
-        /// <summary>
-        /// The literal key "StreetAddress2 " ends in a space. Exact-match lookups must keep that
-        /// space.
-        /// </summary>
-        [IRecipient("StreetAddress2 ")]
+        [IRecipient("StreetAddress2")]
         [ImportExportColumnName("Street address 2")]
         [DisplayOrder(16)]
         [ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters.")]
@@ -280,11 +274,7 @@ namespace DorbeVo.Forms2021 {
 			set;
         }
 
-        /// <summary>
-        /// The literal key "PostalCode " ends in a space, unlike the employer's
-        /// nameof(AddressControlModule.PostalCode). Exact-match lookups must keep that space.
-        /// </summary>
-        [IRecipient("PostalCode ")]
+        [IRecipient("PostalCode")]
         [ImportExportColumnName("ZIP code")]
         [DisplayOrder(19)]
         [ImportExportExampleData("Employee's ZIp or Foreign Postal Code must only contain 5 or 9 numeric characters. If you are using a 9-digit code, you may include a hyphen after the 5th number.")]
