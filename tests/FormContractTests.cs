@@ -19,9 +19,6 @@ namespace DorbeVo.Tests
         private static readonly List<Type> Contracts = typeof(IId).Assembly.GetTypes()
             .Where(t => t.GetCustomAttribute<DataInterfaceAttribute>() != null).ToList();
 
-        private static List<PropertyInfo> Columns(Type contract) => contract.GetProperties()
-            .OrderBy(p => p.GetCustomAttribute<DisplayOrderAttribute>().Order).ToList();
-
         [Fact]
         public void FindsTheContractOfAFormTypeAndYear()
         {
@@ -52,7 +49,8 @@ namespace DorbeVo.Tests
                 Assert.NotNull(p.GetCustomAttribute<ImportExportColumnNameAttribute>());
             });
 
-            var columns = Columns(typeof(I_1099_NEC));
+            var columns = typeof(I_1099_NEC).GetProperties()
+                .OrderBy(p => p.GetCustomAttribute<DisplayOrderAttribute>().Order).ToList();
             Assert.Equal(Enumerable.Range(0, 40), columns.Select(p => p.GetCustomAttribute<DisplayOrderAttribute>().Order));
             Assert.Equal(new[] { "PAYERS_TIN_", "PAYERS_name_1_", "PAYERS_street_address_1_", "PAYERS_street_address_2_" },
                 columns.Take(4).Select(p => p.Name));
