@@ -135,7 +135,6 @@ ImportExportTitle("1099-S"), DisplayOrder(4)]
         [DisplayOrder(12)]
         [ImportExportExampleData("Transferor's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data. ")]
         [SbaPrintColumnName("R-First name")]
-        [Required]
         [MaxLength(250)]
         string TRANSFERORS_Name1_ { get; set; }
 
@@ -408,13 +407,9 @@ ImportExportTitle("1099-S"), DisplayOrder(4)]
         [MaxLength(40)]
         string TRUSTEES_address_1_ { get; set; }
 
-        /// <summary>
-        /// Unlike the 1099-S second address line, this one is Required.
-        /// </summary>
         [ImportExportColumnName("Trustees Address 2")]
         [DisplayOrder(9)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string TRUSTEES_address_2_ { get; set; }
 
@@ -555,13 +550,10 @@ ImportExportTitle("1099-S"), DisplayOrder(4)]
         [MaxLength(250)]
         string TRUSTEES_email_ { get; set; }
 
-        /// <summary>
-        /// The recipient email is held to 20 characters, while the trustee email allows 250.
-        /// </summary>
         [ImportExportColumnName("Recipients Email")]
         [DisplayOrder(28)]
         [ImportExportExampleData("")]
-        [MaxLength(20)]
+        [MaxLength(250)]
         string RECIPIENTS_email_ { get; set; }
 
         [ImportExportColumnName("Recipients Phone")]

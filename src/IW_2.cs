@@ -152,7 +152,6 @@ namespace DorbeVo.Forms2021
 	[DisplayOrder(11)]
 	[ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
 	[SbaPrintColumnName("R-First name")]
-	[Required]
 	[MaxLength(250)]
 	string Employees_first_name_ { get; set; }
 	/// <summary>
@@ -167,8 +166,8 @@ namespace DorbeVo.Forms2021
 	[MaxLength(250)]
 	string Employees_initial_ { get; set; }
 	/// <summary>
-	/// The help text allows a one-name company here with the first name left blank, but the first
-	/// name field is also marked Required.
+	/// The help text allows a one-name company here with the first name left blank, so the first
+	/// name field is not marked Required.
 	/// </summary>
 	[IRecipient("LastName")]
 	[ImportExportColumnName("Employee's last name")]
@@ -182,7 +181,6 @@ namespace DorbeVo.Forms2021
 	[ImportExportColumnName("Employee's suffix")]
 	[DisplayOrder(14)]
 	[ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,).")]
-	[Required]
 	[MaxLength(25)]
 	string Employees_suffix_ { get; set; }
 	/// <summary>
@@ -202,7 +200,6 @@ namespace DorbeVo.Forms2021
 	[DisplayOrder(16)]
 	[ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters.")]
 	[SbaPrintColumnName("R-Addr line 2")]
-	[Required]
 	[MaxLength(250)]
 	string Employees_address_2_ { get; set; }
 	[IRecipient("City")]

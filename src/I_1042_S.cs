@@ -42,14 +42,9 @@ namespace DorbeVo.Forms2021
 		[MaxLength(39)]
 		string Withholding_agents_name1_ { get; set; }
 
-		/// <summary>
-		/// This member is marked Required although its hint describes it as supplementary, so an
-		/// empty second name line fails validation.
-		/// </summary>
 		[ImportExportColumnName("12d Withholding Agent's Name 2")]
 		[DisplayOrder(2)]
 		[ImportExportExampleData("Withholding agent’s name must contain between 1 and 40 characters.   Enter supplementary withholding agent’s name information. Use this line for additional names (for example, partners or joint owners), trade names, stage names, aliases, or titles. Also, use this line for “in care of,' “Attn:” or “via”.")]
-		[Required]
 		[MaxLength(40)]
 		string Withholding_agents_name2_ { get; set; }
 
@@ -117,15 +112,11 @@ namespace DorbeVo.Forms2021
 		[MaxLength(15)]
 		string Withholding_zip_code_ { get; set; }
 
-		/// <summary>
-		/// MaxLength 10 equals the bare 10 digits, so input carrying the optional hyphens that the
-		/// hint mentions, such as 12 characters in XXX-XXX-XXXX, exceeds this limit.
-		/// </summary>
 		[IPayer("PhoneNumber")]
 		[ImportExportColumnName("Telephone no")]
 		[DisplayOrder(10)]
 		[ImportExportExampleData("Withholding Agent's's Phone Number must contain 10 numeric characters.   You may include hyphens in the proper places. If not, hyphens will be added after import.")]
-		[MaxLength(10)]
+		[MaxLength(25)]
 		string PPhone { get; set; }
 		
 		[IPayer("Email")]
@@ -284,7 +275,7 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("Telephone no")]
 		[DisplayOrder(29)]
 		[ImportExportExampleData("Recipient's Phone Number must contain 10 numeric characters.   You may include hyphens in the proper places. If not, hyphens will be added after import.")]
-		[MaxLength(10)]
+		[MaxLength(25)]
 		string RPhone { get; set; }
 
 		/// <summary>
@@ -373,8 +364,7 @@ namespace DorbeVo.Forms2021
 		string Withholding_Agents_Contact_name { get; set; }
 
 		/// <summary>
-		/// This member is marked Required with MaxLength 10, so the same hyphen limit as the phone
-		/// fields applies.
+		/// This member is marked Required with MaxLength 10, the 10 characters its hint asks for.
 		/// </summary>
 		[ImportExportColumnName("Contact Number")]
 		[DisplayOrder(41)]
@@ -476,16 +466,10 @@ namespace DorbeVo.Forms2021
 		[MaxLength(22)]
 		string Foreign_tax_ID_ { get; set; }
 
-		/// <summary>
-		/// This member is Required even though the rest of the intermediary block is optional, so
-		/// every record must have an intermediary street address. MaxLength 39 is one character
-		/// below the 40 stated in the hint.
-		/// </summary>
 		[ImportExportColumnName("15h Address (number and street)")]
 		[DisplayOrder(55)]
 		[ImportExportExampleData("Address must contain between 1 and 40 characters.")]
-		[Required]
-		[MaxLength(39)]
+		[MaxLength(40)]
 		string Intermediary_address1_ { get; set; }
 
 		[ImportExportColumnName("15i City or town")]
@@ -529,7 +513,7 @@ namespace DorbeVo.Forms2021
 
 		/// <summary>
 		/// The value is expected to be "3" or "4" and decides which of 3a/3b or 4a/4b the hints
-		/// make mandatory. Both 3b and 4b are marked Required whatever chapter is chosen.
+		/// make mandatory, so neither 3b nor 4b is marked Required.
 		/// </summary>
 		[ImportExportColumnName("3 Chapter indicator. Enter \"3\" or \"4\"")]
 		[DisplayOrder(62)]
@@ -551,7 +535,6 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("3b Tax Rate")]
 		[DisplayOrder(64)]
 		[ImportExportExampleData("Chapter 3 Tax Rate is required if reporting under Chapter 3.  Select from the following options.   00.00                    10.00                   25.00   02.00                    12.00                    27.50   04.00                    12.50                    28.00   04.90                    14.00                    30.00   04.95                    15.00                    37.00   05.00                    17.50   07.00                    20.00   08.00                    21.00")]
-		[Required]
 		[MaxLength(255)]
 		string _3b_Tax_rate_ { get; set; }
 
@@ -564,7 +547,6 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("4b Tax Rate")]
 		[DisplayOrder(66)]
 		[ImportExportExampleData("Chapter 4 Tax Rate is required if reporting under Chapter 4.  Select from the following options.   00.00   30.00")]
-		[Required]
 		[MaxLength(255)]
 		string _4b_Tax_rate_ { get; set; }
 

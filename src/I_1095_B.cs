@@ -78,7 +78,7 @@ namespace DorbeVo.Forms2021
         [ImportExportColumnName("2 Responsible Individual Social Security Number"), DisplayOrder(11), ImportExportExampleData("Part I Employee's Social Security Number (SSN) must be 9 numeric digits as XXX-XX-XXXX."), SbaPrintColumnName("R-TIN"), Required, MaxLength(11)]
         string SSN_TIN_ { get; set; }
         [IRecipient("FirstName")]
-        [ImportExportColumnName("1 Responsible Individual First Name"), DisplayOrder(12), ImportExportExampleData("Part I Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."), SbaPrintColumnName("R-First name"), Required, MaxLength(250)]
+        [ImportExportColumnName("1 Responsible Individual First Name"), DisplayOrder(12), ImportExportExampleData("Part I Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."), SbaPrintColumnName("R-First name"), MaxLength(250)]
         string First_name_ { get; set; }
         /// <summary>
         /// Marked Required even though the guidance describes a single initial. MaxLength is 20.

@@ -136,7 +136,6 @@ namespace DorbeVo.Forms2021 {
     [DisplayOrder(11)]
     [ImportExportExampleData("Employee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
     [SbaPrintColumnName("R-First name")]
-    [Required]
     [MaxLength(20)]
     string Employee_First_name_ { get; set; }
     /// <summary>
@@ -161,7 +160,6 @@ namespace DorbeVo.Forms2021 {
     [ImportExportColumnName("Employee's suffix")]
     [DisplayOrder(14)]
     [ImportExportExampleData("Employee's Suffix must contain maximum 4 characters. It may only contain A-Z, 0-9, hyphens (-), apostrophes ('), ampersand (&), period (.) and comma (,).")]
-    [Required]
     [MaxLength(25)]
     string Employees_suffix_ { get; set; }
     [IRecipient("StreetAddress1")]
@@ -177,7 +175,6 @@ namespace DorbeVo.Forms2021 {
     [DisplayOrder(16)]
     [ImportExportExampleData("Employee's Address 2 may contain between 1 and 40 characters.")]
     [SbaPrintColumnName("R-Addr line 2")]
-    [Required]
     [MaxLength(250)]
     string Emploee_Street_Address2 { get; set; }
     [IRecipient("City")]

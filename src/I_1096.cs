@@ -53,7 +53,6 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("Filers Address2")]
 		[DisplayOrder(3)]
 		[ImportExportExampleData("")]
-		[Required]
 		[MaxLength(40)]
 		string FILERS_address2 { get; set; }
 
@@ -98,7 +97,6 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("Social Security Number")]
 		[DisplayOrder(9)]
 		[ImportExportExampleData("")]
-		[Required]
 		[MaxLength(11)]
 		string Social_security_number { get; set; }
 

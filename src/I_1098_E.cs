@@ -82,7 +82,6 @@ namespace DorbeVo.Forms2021 {
         [ImportExportColumnNameAttribute("Recipients Address 2")]
         [DisplayOrder(6)]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string RECIPIENTS_address_2_ { get; set; }
 

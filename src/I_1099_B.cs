@@ -151,12 +151,11 @@ namespace DorbeVo.Forms2021
         [DisplayOrder(11)]
         [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-First name")]
-        [Required]
         [MaxLength(250)]
         string RECIPIENTS_name1_ { get; set; }
         /// <summary>
-        /// The guidance allows a company to go here alone with the first name left blank, yet the
-        /// first name field is still marked Required.
+        /// The guidance allows a company to go here alone with the first name left blank, so the
+        /// first name field is not marked Required.
         /// </summary>
         [IRecipient("LastName")]
         [ImportExportColumnName("Recipient's last name")]

@@ -158,7 +158,6 @@ namespace DorbeVo.Forms2021
         [DisplayOrder(11)]
         [ImportExportExampleData("Debtor's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-First Name")]
-        [Required]
         [MaxLength(250)]
         string DEBTORS_Name1_ { get; set; }
 

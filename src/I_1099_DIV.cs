@@ -61,7 +61,6 @@ namespace DorbeVo.Forms2021
         [DisplayOrder(3)]
         [ImportExportExampleData("Payer's Address 2 may  contain between 1 and 40 characters.")]
         [SbaPrintColumnName("P-Addr Line 2")]
-        [Required]
         [MaxLength(40)]
         string PAYERS_street_address_2_ { get; set; }
 
@@ -157,7 +156,6 @@ namespace DorbeVo.Forms2021
         [DisplayOrder(11)]
         [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-First name")]
-        [Required]
         [MaxLength(40)]
         string RECIPIENTS_name_1_ { get; set; }
 

@@ -152,12 +152,11 @@ namespace DorbeVo.Forms2021
 		[DisplayOrder(14)]
 		[ImportExportExampleData("Recipient\'s First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
 		[SbaPrintColumnName("R-First name")]
-		[Required]
 		[MaxLength(250)]
 		string RECIPIENTS_first_name_ { get; set; }
 		/// <summary>
-		/// The sample text allows a single company name here with the first name blank, although
-		/// the first name is also marked Required.
+		/// The sample text allows a single company name here with the first name blank, so the
+		/// first name is not marked Required.
 		/// </summary>
 		[IRecipient("LastName")]
 		[ImportExportColumnName("Recipient's last name")]
@@ -175,16 +174,11 @@ namespace DorbeVo.Forms2021
 		[Required]
 		[MaxLength(250)]
 		string RECIPIENTS_street_address_1_ { get; set; }
-		/// <summary>
-		/// Unlike the payer's second address line, this is marked Required even though its guidance
-		/// says "may".
-		/// </summary>
 		[IRecipient("StreetAddress2")]
 		[ImportExportColumnName("Street address 2")]
 		[DisplayOrder(17)]
 		[ImportExportExampleData("Recipient\'s Address 2 may contain between 1 and 40 characters.")]
 		[SbaPrintColumnName("R-Addr line 2")]
-		[Required]
 		[MaxLength(250)]
 		string RECIPIENTS_street_address_2_ { get; set; }
 		/// <summary>

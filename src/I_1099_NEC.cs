@@ -141,7 +141,6 @@ namespace DorbeVo.Forms2021
         [DisplayOrder(11)]
         [ImportExportExampleData("Recipient's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data.")]
         [SbaPrintColumnName("R-First name")]
-        [Required]
         [MaxLength(250)]
         string RECIPIENTS_first_name_ { get; set; }
 

@@ -333,13 +333,9 @@ namespace DorbeVo.Forms2021
         [MaxLength(40)]
         string PAYERS_street_address1_ { get; set; }
 
-        /// <summary>
-        /// Street address line 2 is Required on this form, whereas on 1099-NEC it is optional.
-        /// </summary>
         [DisplayOrder(44)]
         [ImportExportColumnName("Payers Street Address2")]
         [ImportExportExampleData("")]
-        [Required]
         [MaxLength(40)]
         string PAYERS_street_address2_ { get; set; }
     }

@@ -77,6 +77,46 @@ namespace DorbeVo.Tests
         }
 
         [Fact]
+        public void ColumnsKeepTheRulesTheirGuidanceGives()
+        {
+            // Second address lines, first names a one-name company leaves blank, suffixes, and what the
+            // guidance calls supplementary, "if any" or needed under the other chapter only.
+            Assert.All(new[]
+            {
+                typeof(IW_2).GetProperty(nameof(IW_2.Employees_first_name_)),
+                typeof(IW_2).GetProperty(nameof(IW_2.Employees_suffix_)),
+                typeof(IW_2).GetProperty(nameof(IW_2.Employees_address_2_)),
+                typeof(I_1095_C).GetProperty(nameof(I_1095_C.Employee_First_name_)),
+                typeof(I_1095_C).GetProperty(nameof(I_1095_C.Employees_suffix_)),
+                typeof(I_1095_C).GetProperty(nameof(I_1095_C.Emploee_Street_Address2)),
+                typeof(I_1095_B).GetProperty(nameof(I_1095_B.First_name_)),
+                typeof(I_1042_S).GetProperty(nameof(I_1042_S.Withholding_agents_name2_)),
+                typeof(I_1042_S).GetProperty(nameof(I_1042_S.Intermediary_address1_)),
+                typeof(I_1042_S).GetProperty(nameof(I_1042_S._3b_Tax_rate_)),
+                typeof(I_1042_S).GetProperty(nameof(I_1042_S._4b_Tax_rate_)),
+                typeof(I_1096).GetProperty(nameof(I_1096.FILERS_address2)),
+                typeof(I_1096).GetProperty(nameof(I_1096.Social_security_number)),
+                typeof(I_1098_E).GetProperty(nameof(I_1098_E.RECIPIENTS_address_2_)),
+                typeof(I_1099_B).GetProperty(nameof(I_1099_B.RECIPIENTS_name1_)),
+                typeof(I_1099_C).GetProperty(nameof(I_1099_C.DEBTORS_Name1_)),
+                typeof(I_1099_DIV).GetProperty(nameof(I_1099_DIV.PAYERS_street_address_2_)),
+                typeof(I_1099_DIV).GetProperty(nameof(I_1099_DIV.RECIPIENTS_name_1_)),
+                typeof(I_1099_INT).GetProperty(nameof(I_1099_INT.RECIPIENTS_first_name_)),
+                typeof(I_1099_INT).GetProperty(nameof(I_1099_INT.RECIPIENTS_street_address_2_)),
+                typeof(I_1099_NEC).GetProperty(nameof(I_1099_NEC.RECIPIENTS_first_name_)),
+                typeof(I_1099_OID).GetProperty(nameof(I_1099_OID.PAYERS_street_address2_)),
+                typeof(I_1099_S).GetProperty(nameof(I_1099_S.TRANSFERORS_Name1_)),
+                typeof(I_1099_SA).GetProperty(nameof(I_1099_SA.TRUSTEES_address_2_)),
+            }, p => Assert.True(p.GetCustomAttribute<RequiredAttribute>() == null, $"{p.DeclaringType.Name}.{p.Name}"));
+
+            // A 40-character address, a phone number with its hyphens, an ordinary email.
+            Assert.Equal(40, typeof(I_1042_S).GetProperty(nameof(I_1042_S.Intermediary_address1_)).GetCustomAttribute<MaxLengthAttribute>().Length);
+            Assert.True(typeof(I_1042_S).GetProperty(nameof(I_1042_S.PPhone)).GetCustomAttribute<MaxLengthAttribute>().Length >= "555-555-5555".Length);
+            Assert.True(typeof(I_1042_S).GetProperty(nameof(I_1042_S.RPhone)).GetCustomAttribute<MaxLengthAttribute>().Length >= "555-555-5555".Length);
+            Assert.True(typeof(I_1099_SA).GetProperty(nameof(I_1099_SA.RECIPIENTS_email_)).GetCustomAttribute<MaxLengthAttribute>().Length >= "recipient.name@example.com".Length);
+        }
+
+        [Fact]
         public void ResolvesPayerAndRecipientMappingsToTheSharedRecords()
         {
             var tin = typeof(I_1099_NEC).GetProperty(nameof(I_1099_NEC.RECIPIENTS_TIN_));
