@@ -29,17 +29,12 @@ namespace DorbeVo.Forms2021
 		[MaxLength(11)]
 		string Withholding_agents_EIN_ { get; set; }
 
-		/// <summary>
-		/// MaxLength is 39 while the hint text says up to 40 characters, so a 40-character name
-		/// passes the hint but fails the length check. The two must be changed together to stay
-		/// consistent.
-		/// </summary>
 		[IPayer("Name")]
 		[ImportExportColumnName("12d Withholding Agent's Name 1")]
 		[DisplayOrder(1)]
 		[ImportExportExampleData("Withholding agent’s name must contain between 1 and 40 characters.   Required. Enter the Withholding Agent’s Name as established when filing for the EIN which appears in positions 4-12 of the “W” record.")]
 		[Required]
-		[MaxLength(39)]
+		[MaxLength(40)]
 		string Withholding_agents_name1_ { get; set; }
 
 		[ImportExportColumnName("12d Withholding Agent's Name 2")]
@@ -71,7 +66,6 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("12h Address 2 (number and street)")]
 		[DisplayOrder(5)]
 		[ImportExportExampleData("Address must contain between 1 and 40 characters.")]
-		[Required]
 		[MaxLength(40)]
 		string Withholding_Address2_ { get; set; }
 
@@ -176,7 +170,6 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("13e Recipient's U.S. TIN, if any")]
 		[DisplayOrder(17)]
 		[ImportExportExampleData("Recipient's Tax ID must be 9 numeric digits as an   EIN XX-XXXXXXX,   SSN XXX-XX-XXXX, or   Unknown XXXXXXXXX.")]
-		[Required]
         [MaxLength(11)]
         string RECIPIENTS_US_TIN_ { get; set; }
 
@@ -236,7 +229,6 @@ namespace DorbeVo.Forms2021
 		[ImportExportColumnName("13c Address  (number and street) 2")]
 		[DisplayOrder(24)]
 		[ImportExportExampleData("Address must contain between 1 and 40 characters.")]
-		[Required]
 		[MaxLength(40)]
 		string Recipients_address2_ { get; set; }
 

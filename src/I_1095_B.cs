@@ -859,7 +859,7 @@ namespace DorbeVo.Forms2021
         string Combined_Issuer_Address_ { get; }
         [ImportExportColumnName("Combined Responsible Address"), DisplayOrder(364), ImportExportExampleData(""), MaxLength(500)]
         string Combined_Responsible_Address_ { get; }
-        [ImportExportColumnName("Combined Employer Address"), DisplayOrder(0), ImportExportExampleData(""), MaxLength(500)]
+        [ImportExportColumnName("Combined Employer Address"), DisplayOrder(365), ImportExportExampleData(""), MaxLength(500)]
         string Combined_Employer_Address_ { get; }
 
         /// <summary>
