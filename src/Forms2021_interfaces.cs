@@ -9,7 +9,7 @@ namespace DorbeVo.Forms2021
     /// import, validation and print code. DisplayOrder(4) places this form among the other 2021
     /// forms, and each member's DisplayOrder sets its column position within the form.
     /// </summary>
-    [DataInterface, FormYear((short)2021), FormType("1099-S"),
+    [DataInterface, FormYear(2021), FormType("1099-S"),
 ImportExportTitle("1099-S"), DisplayOrder(4)]
     public interface I_1099_S : IId
     {
@@ -334,7 +334,7 @@ ImportExportTitle("1099-S"), DisplayOrder(4)]
     /// its members carry IPayer, IRecipient or SbaPrintColumnName, so its fields are not mapped
     /// onto the shared payer and recipient properties the way the 1099-S fields are.
     /// </summary>
-    [DataInterface, FormYear((short)2021), FormType("1099-SA"), ImportExportTitle("1099-SA"), DisplayOrder(23)]
+    [DataInterface, FormYear(2021), FormType("1099-SA"), ImportExportTitle("1099-SA"), DisplayOrder(23)]
     public interface I_1099_SA : IId
     {
         List<string> StateFilingList();

@@ -9,7 +9,7 @@ namespace DorbeVo.Forms2021 {
     /// interface.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2021)]
+    [FormYear(2021)]
     [FormType("W-2C")]
     [ImportExportTitle("W-2C")]
     [DisplayOrder(33)]

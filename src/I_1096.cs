@@ -6,7 +6,7 @@ using System.Collections.Generic;
 namespace DorbeVo.Forms2021
 {
 	[DataInterface]
-	[FormYear((short)2021)]
+	[FormYear(2021)]
 	[FormType("1096")]
 	[ImportExportTitle("1096")]
 	[DisplayOrder(10)]

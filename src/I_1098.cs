@@ -6,7 +6,7 @@ using System.ComponentModel.DataAnnotations;
 namespace DorbeVo.Forms2021
 {
 	[DataInterface]
-	[FormYear((short)2021)]
+	[FormYear(2021)]
 	[FormType("1098")]
 	[ImportExportTitle("1098")]
 	[DisplayOrder(32)]

@@ -12,7 +12,7 @@ namespace DorbeVo.Forms2021
     /// renumbering everything after it.
     /// </summary>
     [DataInterface]
-    [FormYear((short)2021)]
+    [FormYear(2021)]
     [FormType("1099-B")]
     [ImportExportTitle("1099-B")]
     [DisplayOrder(7)]

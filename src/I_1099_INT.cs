@@ -11,7 +11,7 @@ namespace DorbeVo.Forms2021
 	/// property without an attribute gets none of that behaviour.
 	/// </summary>
 	[DataInterface]
-	[FormYear((short)2021)]
+	[FormYear(2021)]
 	[FormType("1099-INT")]
 	[ImportExportTitle("1099-INT")]
 	[DisplayOrder(5)]

@@ -12,7 +12,7 @@ namespace DorbeVo.Forms2021
     /// form among the other form types, not among its own fields.
     /// </summary>
     [DataInterface]
-    [FormYear((Int16)2021)]
+    [FormYear(2021)]
     [FormType("1099-NEC")]
     [ImportExportTitle("1099-NEC")]
     [DisplayOrder(2)]

@@ -10,7 +10,7 @@ namespace DorbeVo.Forms2021
     /// get no per-column hints.
     /// </summary>
     [DataInterface]
-    [FormYear((Int16)2021)]
+    [FormYear(2021)]
     [FormType("1099-OID")]
     [ImportExportTitle("1099-OID")]
     [DisplayOrder(17)]

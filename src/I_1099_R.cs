@@ -9,7 +9,7 @@ namespace DorbeVo.Forms2021
     /// to that form and year, and DisplayOrder(6) places it among the other form interfaces.
     /// </summary>
     [DataInterface()]
-    [FormYear((short)2021)]
+    [FormYear(2021)]
     [FormType("1099-R")]
     [ImportExportTitle("1099-R")]
     [DisplayOrder(6)]
